@@ -5,48 +5,6 @@ namespace WeightingCalculationTool
 {
     partial class WeightingCalculator
     {
-        // settings
-        private string[] fan1Data;
-        private string[] fan2Data;
-        private string[] fan3Data;
-        private string[] fan4Data;
-        private string[] fan5Data;
-        private string[] fan6Data;
-        private string[] fan7Data;
-        private string[] fan8Data;
-        private string[] allFansData;
-        private string[] acousticsData;
-
-        // checkPerRow
-        private bool[] fan1sign;
-        /// <summary>
-        /// Each fanNsign entry is the flag checkPerRow pairs with the text at the same index of the
-        /// matching fanNData array. ambientSign is read only at indices 0 to NUM_FANS-1, the others
-        /// up to NUM_SENSORS-1.
-        /// </summary>
-        private bool[] fan2sign;
-        private bool[] fan3sign;
-        private bool[] fan4sign;
-        private bool[] fan5sign;
-        private bool[] fan6sign;
-        private bool[] fan7sign;
-        private bool[] fan8sign;
-        private bool[] ambientSign;
-        private bool[] allFansDataSign;
-
-        /// <summary>
-        /// These counts bound every loop here. checkPerRow indexes the data and flag arrays up to
-        /// them, so no array may be shorter than the count it is read with.
-        /// </summary>
-        private int NUM_FANS;
-        private int NUM_SENSORS;
-        /// <summary>
-        /// useAcoustics is set only by checkAcousticsData, when a nonzero sound level is found, and
-        /// is cleared by clearAcoustics_Click.
-        /// </summary>
-        private bool useAcoustics;
-        private bool acousticsOn;
-
         // methods
         #region Events
         /***************

@@ -44,6 +44,12 @@ namespace WeightingCalculationTool {
 	    private Button exitButton;
 	    private Label fan8Sound;
 
+	    /// <summary>
+	    /// Designer-held text boxes for the entry grid. sNFm is the cell for sensor N, 1 to 12,
+	    /// under fan m, 1 to 8. sNAllFans is sensor N's cell in the all-fans column, and ambTempFm
+	    /// and ambTempAllFans hold the ambient value for each column. The declaration order here is
+	    /// not the grid order, and the code relies only on the names.
+	    /// </summary>
 	    private TextBox s9F8;
 	    private TextBox s8F8;
 	    private TextBox s7F8;
@@ -161,6 +167,11 @@ namespace WeightingCalculationTool {
 	    private TextBox s10F4;
 	    private TextBox s11F3;
 	    private TextBox s10F3;
+	    /// <summary>
+	    /// soundFan1 to soundFan8 are the per-fan sound-level boxes. checkAcousticsData copies them
+	    /// into acousticsData[0] to [7] in fan order, so renaming or reordering them changes which
+	    /// fan each value belongs to.
+	    /// </summary>
 	    private TextBox soundFan7;
 	    private TextBox soundFan6;
 	    private TextBox soundFan5;
@@ -177,8 +188,15 @@ namespace WeightingCalculationTool {
 	    private string[] fan1Data, fan2Data, fan3Data, fan4Data, fan5Data, fan6Data, fan7Data, fan8Data, ambientData, allFansData, acousticsData;
 	    /// <summary>
 	    /// Sign flags exist for the fan, ambient and all-fans columns, but not for acoustics.
+	    /// Each fanNsign entry is the flag checkPerRow pairs with the text at the same index of the
+	    /// matching fanNData array. ambientSign is read only at indices 0 to NUM_FANS-1, the others
+	    /// up to NUM_SENSORS-1.
 	    /// </summary>
 	    private bool[] fan1sign, fan2sign, fan3sign, fan4sign, fan5sign, fan6sign, fan7sign, fan8sign, ambientSign, allFansDataSign;
+	    /// <summary>
+	    /// These counts bound every loop here. checkPerRow indexes the data and flag arrays up to
+	    /// them, so no array may be shorter than the count it is read with.
+	    /// </summary>
 	    private int NUM_FANS;
 	    private int NUM_SENSORS;
 		private bool isValid;
@@ -193,6 +211,10 @@ namespace WeightingCalculationTool {
 		/// </summary>
 		private int MAX_FANS = 8;
 		private int MAX_SENSORS = 12;
+		/// <summary>
+		/// useAcoustics is set only by checkAcousticsData, when a nonzero sound level is found, and
+		/// is cleared by clearAcoustics_Click.
+		/// </summary>
 		private bool useAcoustics = false;
 		private bool acousticsOn = false;
 		private int numInvalid = 0;
