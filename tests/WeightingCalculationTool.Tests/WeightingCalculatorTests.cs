@@ -54,11 +54,17 @@ public class WeightingCalculatorTests
         return dialog;
     }
 
-    // Two fans and two sensors, ambient 25 in all three columns.
+    // Ambient 25 in the all-fans column and under fans 1 and 2.
+    static void TypeAmbient(Form form)
+    {
+        Type(form, "ambTempAllFans", "25", "ambTempF1", "25", "ambTempF2", "25");
+    }
+
+    // Two fans and two sensors.
     static void TypeTwoByTwo(Form form)
     {
-        Type(form, "ambTempAllFans", "25", "ambTempF1", "25", "ambTempF2", "25",
-            "s1AllFans", "50", "s1F1", "40", "s1F2", "45",
+        TypeAmbient(form);
+        Type(form, "s1AllFans", "50", "s1F1", "40", "s1F2", "45",
             "s2AllFans", "60", "s2F1", "50", "s2F2", "40");
     }
 
@@ -178,8 +184,8 @@ public class WeightingCalculatorTests
         using (var form = Open(new WeightingCalculator(2, 1)))
         {
             // A positive reading below its column's ambient marks that box alone.
-            Type(form, "ambTempAllFans", "25", "ambTempF1", "25", "ambTempF2", "25",
-                "s1AllFans", "50", "s1F1", "20", "s1F2", "45");
+            TypeAmbient(form);
+            Type(form, "s1AllFans", "50", "s1F1", "20", "s1F2", "45");
             Assert.Equal("Error", Press(form, "calcWeight")[0]);
             Assert.Equal(Color.Salmon, Box(form, "s1F1").BackColor);
             Assert.Equal(Color.White, Box(form, "s1AllFans").BackColor);
@@ -198,8 +204,8 @@ public class WeightingCalculatorTests
         using (var form = Open(new WeightingCalculator(2, 1)))
         {
             // -16, -26, -21 become 50, 40, 45 before the ambient of 25 is taken off.
-            Type(form, "ambTempAllFans", "25", "ambTempF1", "25", "ambTempF2", "25",
-                "s1AllFans", "-16", "s1F1", "-26", "s1F2", "-21");
+            TypeAmbient(form);
+            Type(form, "s1AllFans", "-16", "s1F1", "-26", "s1F2", "-21");
             Assert.EndsWith("SENSOR  1 :\t100\t 37.5\t \n", Press(form, "calcWeight")[1]);
 
             // Fan 2 at its ambient has a delta of zero and is left at 0.
