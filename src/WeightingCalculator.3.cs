@@ -106,8 +106,13 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
                 tempFanData[7] = fan8Data[i];
 
                 // The row maximum is the divisor for the percentage step. If it is zero or
-                // negative, the percentages come out as infinity, NaN or flipped in sign.
+                // negative, no fan lowers this sensor, so every weighting in the row is 0 and the
+                // percentage step skips it.
                 maxFanTemp[i] = getTheMax(tempFanData);
+                if (maxFanTemp[i] <= 0)
+                {
+                    fan1Data[i] = fan2Data[i] = fan3Data[i] = fan4Data[i] = fan5Data[i] = fan6Data[i] = fan7Data[i] = fan8Data[i] = "0";
+                }
             }
 
             //Now convert to % (x/Max * 100) for fans 1 thru 8 - each row = 1 weighting
@@ -194,6 +199,10 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
                     tempFanData[6] = fan7Data[i];
                     tempFanData[7] = fan8Data[i];
                     maxFanTemp[i] = getTheMax(tempFanData);
+                    if (maxFanTemp[i] <= 0)
+                    {
+                        fan1Data[i] = fan2Data[i] = fan3Data[i] = fan4Data[i] = fan5Data[i] = fan6Data[i] = fan7Data[i] = fan8Data[i] = "0";
+                    }
                 }
 
                 // Convert again to % .....

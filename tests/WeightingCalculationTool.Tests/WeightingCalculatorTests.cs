@@ -98,6 +98,10 @@ public class WeightingCalculatorTests
             var dialog = Press(form, "calcWeight");
             Assert.Equal("Weighting Outcome", dialog[0]);
             Assert.Equal(TwoFanHeader + "SENSOR  1 :\t100\t 37.5\t \nSENSOR  2 :\t30\t 100\t \n", dialog[1]);
+
+            // Neither fan lowers sensor 2, so the row's maximum is negative and both weightings are 0.
+            Type(form, "s2AllFans", "40", "s2F1", "50", "s2F2", "45");
+            Assert.EndsWith("SENSOR  2 :\t0\t 0\t \n", Press(form, "calcWeight")[1]);
         }
     }
 
@@ -111,6 +115,10 @@ public class WeightingCalculatorTests
             var dialog = Press(form, "calcWeight");
             Assert.Equal("Weighting Outcome", dialog[0]);
             Assert.Equal(TwoFanHeader + "SENSOR  1 :\t100\t 18.8\t \nSENSOR  2 :\t60\t 100\t \n", dialog[1]);
+
+            // A silent fan 1 zeroes its column; sensor 2 is left with fan 2's negative weighting alone, so its row is 0.
+            Type(form, "s2AllFans", "40", "s2F1", "30", "s2F2", "45", "soundFan1", "0");
+            Assert.Equal(TwoFanHeader + "SENSOR  1 :\t0\t 100\t \nSENSOR  2 :\t0\t 0\t \n", Press(form, "calcWeight")[1]);
         }
     }
 
