@@ -555,6 +555,7 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
         if (sender.GetType().Equals(a.GetType()))
         {
             a = (TextBox) sender;
+            fillArrays();
             checkRange(a);
         }
     }
