@@ -387,7 +387,7 @@ namespace WeightingCalculationTool
         /// <summary>
         /// Scans acousticsData from fan 0 upward, skipping null entries. The first entry that
         /// parses to a nonzero value turns acoustics on and refreshes all eight entries from the
-        /// sound boxes.
+        /// sound boxes. An entry that does not parse turns acoustics on as well.
         /// </summary>
         private void checkAcousticsData()
         {
@@ -400,13 +400,14 @@ namespace WeightingCalculationTool
                 {
                     try
                     {
-                        // A parse failure, including a non-numeric sound level, is caught and
-                        // discarded, and timp is left at its previous value.
+                        // A parse failure, including a non-numeric sound level, leaves timp at its
+                        // previous value but turns acoustics on, so checkValidData marks the field.
                         timp = double.Parse(acousticsData[i]);
                     }
                     catch (Exception ee)
                     {
                         ee.ToString();
+                        useAcoustics = true;
                     }
                     if (timp != 0.0)
                     {

@@ -212,8 +212,8 @@ namespace WeightingCalculationTool {
 		private int MAX_FANS = 8;
 		private int MAX_SENSORS = 12;
 		/// <summary>
-		/// useAcoustics is set only by checkAcousticsData, when a nonzero sound level is found, and
-		/// is cleared by clearAcoustics_Click.
+		/// useAcoustics is set only by checkAcousticsData, when a sound level is nonzero or does not
+		/// parse, and is cleared by clearAcoustics_Click.
 		/// </summary>
 		private bool useAcoustics = false;
 		private bool acousticsOn = false;
