@@ -297,16 +297,16 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
 	/// starting value of -655.0 is what comes back when every entry is null or all values lie below
 	/// it, so a caller dividing by the result never gets zero from an all-null row.
 	/// </summary>
-	private double getTheMax(string[] it)
+	private double getTheMax(string[] values)
 	{
 		double maxInArray = -655.0;		   
 		double temporaryVar;
 		
 		for(int i=0;i<NUM_FANS; i++)
 		{
-			if(it[i]!=null)
+			if(values[i]!=null)
 			{
-				temporaryVar = double.Parse(it[i]);
+				temporaryVar = double.Parse(values[i]);
 				maxInArray = Math.Max(maxInArray,temporaryVar);
 			}
 		}
@@ -534,15 +534,15 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
     /// Every call that reports invalid bumps numInvalid. checkRange can therefore count a field a
     /// second time after validateFieldData has already counted it.
     /// </summary>
-    public void updateDisplay(bool isValid, TextBox s)
+    public void updateDisplay(bool isValid, TextBox textbox)
     {
         if (isValid == false)
         {
             numInvalid++;
-            s.BackColor = Color.Salmon;
+            textbox.BackColor = Color.Salmon;
         }
         else
-            s.BackColor = Color.White;
+            textbox.BackColor = Color.White;
     }
 
     /// <summary>

@@ -391,25 +391,26 @@ namespace WeightingCalculationTool
         /// </summary>
         private void checkAcousticsData()
         {
-            // timp is declared outside the loop, so its value carries over from one fan to the
-            // next.
-            double timp = 0.0;
+            // soundLevel is declared outside the loop, so its value carries over from one fan to
+            // the next.
+            double soundLevel = 0.0;
             for (int i = 0; i < NUM_FANS; i++)
             {
                 if (acousticsData[i] != null)
                 {
                     try
                     {
-                        // A parse failure, including a non-numeric sound level, leaves timp at its
-                        // previous value but turns acoustics on, so checkValidData marks the field.
-                        timp = double.Parse(acousticsData[i]);
+                        // A parse failure, including a non-numeric sound level, leaves soundLevel at
+                        // its previous value but turns acoustics on, so checkValidData marks the
+                        // field.
+                        soundLevel = double.Parse(acousticsData[i]);
                     }
                     catch (Exception ee)
                     {
                         ee.ToString();
                         useAcoustics = true;
                     }
-                    if (timp != 0.0)
+                    if (soundLevel != 0.0)
                     {
                         useAcoustics = true;
                         // Indices 0 to 7 are written directly, so acousticsData must hold at least

@@ -142,7 +142,7 @@ namespace WeightingCalculationTool
 			sensor3 = new Label();
 			sensor2 = new Label();
 			sensor1 = new Label();
-			label9 = new Label();
+			ambientTempLabel = new Label();
 			fan6MaxSpeed = new Label();
 			fan5MaxSpeed = new Label();
 			fan4MaxSpeed = new Label();
@@ -162,7 +162,7 @@ namespace WeightingCalculationTool
 			soundFan3 = new TextBox();
 			soundFan2 = new TextBox();
 			soundFan1 = new TextBox();
-			label31 = new Label();
+			soundLevelLabel = new Label();
 			fan7Sound = new Label();
 			fan6Sound = new Label();
 			fan5Sound = new Label();
@@ -319,7 +319,7 @@ namespace WeightingCalculationTool
 			fanPanel.Controls.Add(sensor3);
 			fanPanel.Controls.Add(sensor2);
 			fanPanel.Controls.Add(sensor1);
-			fanPanel.Controls.Add(label9);
+			fanPanel.Controls.Add(ambientTempLabel);
 			fanPanel.Controls.Add(fan6MaxSpeed);
 			fanPanel.Controls.Add(fan5MaxSpeed);
 			fanPanel.Controls.Add(fan4MaxSpeed);
@@ -1531,16 +1531,16 @@ namespace WeightingCalculationTool
 			sensor1.Text = "Sensor 1";
 			sensor1.TextAlign = ContentAlignment.MiddleCenter;
 			// 
-			// label9
+			// ambientTempLabel
 			// 
-			label9.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			label9.ForeColor = SystemColors.ActiveCaption;
-			label9.Location = new Point(0, 80);
-			label9.Name = "label9";
-			label9.Size = new Size(96, 24);
-			label9.TabIndex = 8;
-			label9.Text = "Ambient Temp.";
-			label9.TextAlign = ContentAlignment.MiddleCenter;
+			ambientTempLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			ambientTempLabel.ForeColor = SystemColors.ActiveCaption;
+			ambientTempLabel.Location = new Point(0, 80);
+			ambientTempLabel.Name = "ambientTempLabel";
+			ambientTempLabel.Size = new Size(96, 24);
+			ambientTempLabel.TabIndex = 8;
+			ambientTempLabel.Text = "Ambient Temp.";
+			ambientTempLabel.TextAlign = ContentAlignment.MiddleCenter;
 			// 
 			// fan6MaxSpeed
 			// 
@@ -1656,7 +1656,7 @@ namespace WeightingCalculationTool
 			acousticsPanel.Controls.Add(soundFan3);
 			acousticsPanel.Controls.Add(soundFan2);
 			acousticsPanel.Controls.Add(soundFan1);
-			acousticsPanel.Controls.Add(label31);
+			acousticsPanel.Controls.Add(soundLevelLabel);
 			acousticsPanel.Controls.Add(fan7Sound);
 			acousticsPanel.Controls.Add(fan6Sound);
 			acousticsPanel.Controls.Add(fan5Sound);
@@ -1752,15 +1752,15 @@ namespace WeightingCalculationTool
 			soundFan1.TabIndex = 52;
 			soundFan1.Text = "0";
 			// 
-			// label31
+			// soundLevelLabel
 			// 
-			label31.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			label31.ForeColor = SystemColors.ActiveCaption;
-			label31.Location = new Point(8, 40);
-			label31.Name = "label31";
-			label31.Size = new Size(96, 72);
-			label31.TabIndex = 8;
-			label31.Text = "Average Sound Power (or Average Sound Pressure)";
+			soundLevelLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			soundLevelLabel.ForeColor = SystemColors.ActiveCaption;
+			soundLevelLabel.Location = new Point(8, 40);
+			soundLevelLabel.Name = "soundLevelLabel";
+			soundLevelLabel.Size = new Size(96, 72);
+			soundLevelLabel.TabIndex = 8;
+			soundLevelLabel.Text = "Average Sound Power (or Average Sound Pressure)";
 			// 
 			// fan7Sound
 			// 

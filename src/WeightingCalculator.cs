@@ -5,9 +5,9 @@ namespace WeightingCalculationTool {
 	public partial class WeightingCalculator : Form {
 
 	    private Panel fanPanel;
-	    private Label label9;
+	    private Label ambientTempLabel;
 	    private Panel acousticsPanel;
-	    private Label label31;
+	    private Label soundLevelLabel;
 	    private Label tempBoxLabel;
 	    private Label allFansLabel;
 	    private Label fan1MaxSpeed;
