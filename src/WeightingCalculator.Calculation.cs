@@ -122,35 +122,35 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
                 {    
                     // Rounds to one decimal place. Example: 0.3 over a row maximum of 0.6 gives
                     // 50.0, and the row maximum itself always shows as 100.
-                    fan1Data[i] = (Math.Round(((double.Parse(fan1Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                    fan1Data[i] = (Math.Round(((double.Parse(fan1Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                 }
                 if (!(fan2Data[i].Equals("0")))
                 {    
-                    fan2Data[i] = (Math.Round(((double.Parse(fan2Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                    fan2Data[i] = (Math.Round(((double.Parse(fan2Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                 }
                 if (!(fan3Data[i].Equals("0")))
                 {    
-                    fan3Data[i] = (Math.Round(((double.Parse(fan3Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                    fan3Data[i] = (Math.Round(((double.Parse(fan3Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                 }
                 if (!(fan4Data[i].Equals("0")))
                 {    
-                    fan4Data[i] = (Math.Round(((double.Parse(fan4Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                    fan4Data[i] = (Math.Round(((double.Parse(fan4Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                 }
                 if (!(fan5Data[i].Equals("0")))
                 {    
-                    fan5Data[i] = (Math.Round(((double.Parse(fan5Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                    fan5Data[i] = (Math.Round(((double.Parse(fan5Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                 }
                 if (!(fan6Data[i].Equals("0")))
                 {    
-                    fan6Data[i] = (Math.Round(((double.Parse(fan6Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                    fan6Data[i] = (Math.Round(((double.Parse(fan6Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                 }
                 if (!(fan7Data[i].Equals("0")))
                 {    
-                    fan7Data[i] = (Math.Round(((double.Parse(fan7Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                    fan7Data[i] = (Math.Round(((double.Parse(fan7Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                 }
                 if (!(fan8Data[i].Equals("0")))
                 {    
-                    fan8Data[i] = (Math.Round(((double.Parse(fan8Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                    fan8Data[i] = (Math.Round(((double.Parse(fan8Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                 }
             }
 
@@ -212,35 +212,35 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
                     // as "-0" and is divided as usual.
                     if (!(fan1Data[i].Equals("0")))
                     {
-                        fan1Data[i] = (Math.Round(((double.Parse(fan1Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                        fan1Data[i] = (Math.Round(((double.Parse(fan1Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                     }
                     if (!(fan2Data[i].Equals("0")))
                     {    
-                        fan2Data[i] = (Math.Round(((double.Parse(fan2Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                        fan2Data[i] = (Math.Round(((double.Parse(fan2Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                     }
                     if (!(fan3Data[i].Equals("0")))
                     {    
-                        fan3Data[i] = (Math.Round(((double.Parse(fan3Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                        fan3Data[i] = (Math.Round(((double.Parse(fan3Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                     }
                     if (!(fan4Data[i].Equals("0")))
                     {    
-                        fan4Data[i] = (Math.Round(((double.Parse(fan4Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                        fan4Data[i] = (Math.Round(((double.Parse(fan4Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                     }
                     if (!(fan5Data[i].Equals("0")))
                     {    
-                        fan5Data[i] = (Math.Round(((double.Parse(fan5Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                        fan5Data[i] = (Math.Round(((double.Parse(fan5Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                     }
                     if (!(fan6Data[i].Equals("0")))
                     {    
-                        fan6Data[i] = (Math.Round(((double.Parse(fan6Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                        fan6Data[i] = (Math.Round(((double.Parse(fan6Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                     }
                     if (!(fan7Data[i].Equals("0")))
                     {    
-                        fan7Data[i] = (Math.Round(((double.Parse(fan7Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                        fan7Data[i] = (Math.Round(((double.Parse(fan7Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                     }
                     if (!(fan8Data[i].Equals("0")))
                     {    
-                        fan8Data[i] = (Math.Round(((double.Parse(fan8Data[i]) / maxFanTemp[i]) * 100),(int)(1))).ToString();
+                        fan8Data[i] = (Math.Round(((double.Parse(fan8Data[i]) / maxFanTemp[i]) * 100),1)).ToString();
                     }
                 }
             }
@@ -300,14 +300,12 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
 	private double getTheMax(string[] values)
 	{
 		double maxInArray = -655.0;		   
-		double temporaryVar;
 		
 		for(int i=0;i<NUM_FANS; i++)
 		{
 			if(values[i]!=null)
 			{
-				temporaryVar = double.Parse(values[i]);
-				maxInArray = Math.Max(maxInArray,temporaryVar);
+				maxInArray = Math.Max(maxInArray,double.Parse(values[i]));
 			}
 		}
 		return maxInArray;
@@ -518,16 +516,12 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
 
     public bool validateSensors(double theValue)
     {
-        bool theBool = true;
-        theBool = ((theValue >= LOW) && (theValue <= HIGH));
-        return theBool;
+        return ((theValue >= LOW) && (theValue <= HIGH));
     }
 
     public bool validateAcoustics(double theValue)
     {
-        bool theBool = true;
-        theBool = ((theValue >= 0) && (theValue <= 100));
-        return theBool;
+        return ((theValue >= 0) && (theValue <= 100));
     }
 
     /// <summary>
@@ -550,13 +544,10 @@ public partial class WeightingCalculator : System.Windows.Forms.Form // Creates 
     /// </summary>
     private void InputCheck(System.Object sender, System.EventArgs e)
     {
-        TextBox a = new TextBox();
-        
-        if (sender.GetType().Equals(a.GetType()))
+        if (sender.GetType().Equals(typeof(TextBox)))
         {
-            a = (TextBox) sender;
             fillArrays();
-            checkRange(a);
+            checkRange((TextBox) sender);
         }
     }
 
